@@ -12,7 +12,7 @@ namespace Wigos.Business.Common.Domain.Entities
         /// </summary>
         public SqlMoney SqlMoney
         {
-            get => (SqlMoney)Value;
+            get => Value;
             set => Value = (decimal)value;
         }
     }
